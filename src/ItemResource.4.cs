@@ -1161,7 +1161,7 @@ namespace Resources {
         }
         
         /// <summary>
-        /// 黑魔之盔 and 黑魔之铠 have both forms, but 黑魔之靴 at the end of the list does not.
+        /// 黑魔之盔, 黑魔之铠 and 黑魔之靴 have both forms; 黑魔之靴_9 is in ItemResource.3.Designer.cs.
         /// </summary>
         public static global::System.Drawing.Bitmap 黑魔之盔 {
             get {
@@ -1192,8 +1192,8 @@ namespace Resources {
         }
         
         /// <summary>
-        /// 黑魔之盔 and 黑魔之铠 each have a _9 partner, but 黑魔之靴 has none here. Code that adds _9 to any
-        /// piece of this group will find no property for the boots.
+        /// 黑魔之靴 ends this file, and its _9 partner 黑魔之靴_9 opens ItemResource.3.Designer.cs. Code that
+        /// adds _9 to any piece of this group finds a property for the boots too.
         /// </summary>
         public static global::System.Drawing.Bitmap 黑魔之靴 {
             get {
