@@ -1161,7 +1161,7 @@ namespace Resources {
         }
         
         /// <summary>
-        /// 黑魔之盔, 黑魔之铠 and 黑魔之靴 have both forms; 黑魔之靴_9 is in ItemResource.3.Designer.cs.
+        /// 黑魔之盔, 黑魔之铠 and 黑魔之靴 have both forms; 黑魔之靴_9 is in ItemResource.黑魔之靴_9-龙骨巨晶剑_9.cs.
         /// </summary>
         public static global::System.Drawing.Bitmap 黑魔之盔 {
             get {
@@ -1192,7 +1192,7 @@ namespace Resources {
         }
         
         /// <summary>
-        /// 黑魔之靴 ends this file, and its _9 partner 黑魔之靴_9 opens ItemResource.3.Designer.cs. Code that
+        /// 黑魔之靴 ends this file, and its _9 partner 黑魔之靴_9 opens ItemResource.黑魔之靴_9-龙骨巨晶剑_9.cs. Code that
         /// adds _9 to any piece of this group finds a property for the boots too.
         /// </summary>
         public static global::System.Drawing.Bitmap 黑魔之靴 {
