@@ -13,8 +13,7 @@ namespace Example {
             Print("NPCResource.交易市场", NPCResource.交易市场);
             Print("SkillResource.冰封箭", SkillResource.冰封箭);
             foreach (string name in args) {
-                object obj = ItemResource.ResourceManager.GetObject(name, ItemResource.Culture);
-                Print(name, ((System.Drawing.Bitmap)(obj)));
+                Print(name, (System.Drawing.Bitmap)ItemResource.ResourceManager.GetObject(name, ItemResource.Culture));
             }
         }
 

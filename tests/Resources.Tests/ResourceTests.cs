@@ -33,7 +33,7 @@ namespace Resources.Tests {
 
         [Fact]
         public void ResourceManagerLooksUpPicturesByName() {
-            Assert.IsType<Bitmap>(ItemResource.ResourceManager.GetObject("青铜盔" + "_9", ItemResource.Culture));
+            Assert.IsType<Bitmap>(ItemResource.ResourceManager.GetObject("青铜盔_9", ItemResource.Culture));
             Assert.Null(ItemResource.ResourceManager.GetObject("no such picture", ItemResource.Culture));
         }
     }
